@@ -6,9 +6,7 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Common.Data;
     using Peldevio.ApplicationFramework.Common.Dynamics;
     using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-    using Peldevio.ApplicationFramework.Common.MultiLanguage;
     using Peldevio.ApplicationFramework.Common.Runtime;
-    using Peldevio.ApplicationFramework.Common.Security.Entities;
     using Peldevio.ApplicationFramework.Controls.Controls;
     using Peldevio.ApplicationFramework.Controls.Script;
     using Peldevio.ApplicationFramework.Controls.Symbol;
@@ -19,7 +17,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using Core.Controls.Api.Bindings.PropertyBinders;
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public class Indexing : Menu, ISupportMultiLanguage

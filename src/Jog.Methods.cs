@@ -3,13 +3,9 @@ using System;
 using System.ComponentModel;
 using Peldevio.ApplicationFramework.Common.Alias;
 using Peldevio.ApplicationFramework.Common.Alias.Entities;
-using Peldevio.ApplicationFramework.Common.Events;
-using Peldevio.ApplicationFramework.Common.FSM.Types;
-using Peldevio.ApplicationFramework.Common.MultiLanguage;
 using Peldevio.ApplicationFramework.Common.Runtime;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Tools;
-using Peldevio.ApplicationFramework.Tools.Tags;
 using Peldevio.ApplicationFramework.Tools.MultiLanguage;
 
 namespace Peldevio.ApplicationFramework.Generated

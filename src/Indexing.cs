@@ -367,7 +367,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_AnalogNumeric3.BorderBrush = new BrushCF(Color.FromArgb(255, 127, 157, 185), Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
             this.m_AnalogNumeric3.BorderThickness = new ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric3.DelayMouseInputPeriod = 0;
-            this.m_AnalogNumeric3.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Hexadecimal;
+            this.m_AnalogNumeric3.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
             this.m_AnalogNumeric3.EnabledDynamicsValue = true;
             this.m_AnalogNumeric3.FontSizePixels = 20;
             this.m_AnalogNumeric3.Height = 38;

@@ -19,9 +19,11 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     {
         private BrushCF background;
         private int fontSizePixels;
+        private double value;
 
         public new event EventHandler MouseDown;
         public new event EventHandler MouseUp;
+        public event EventHandler ValueChanged;
 
         public BrushCF Background
         {
@@ -52,6 +54,29 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             {
                 fontSizePixels = value;
                 Font = new Font(FontFamily.GenericSansSerif, value, GraphicsUnit.Pixel);
+            }
+        }
+
+        public double Value
+        {
+            get { return value; }
+            set
+            {
+                if (this.value == value)
+                {
+                    return;
+                }
+                this.value = value;
+                OnValueChanged();
+            }
+        }
+
+        /// <summary>Raised only on a real change, so that a two-way binding does not echo forever.</summary>
+        protected virtual void OnValueChanged()
+        {
+            if (ValueChanged != null)
+            {
+                ValueChanged(this, EventArgs.Empty);
             }
         }
 
@@ -99,7 +124,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public int TextHeight { get; set; }
         public int TextWidth { get; set; }
         public double TextValue { get; set; }
-        public double Value { get; set; }
         public int VisualPropertiesHashCode { get; set; }
     }
 
@@ -119,7 +143,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     public class AnalogNumeric : RenderableCF
     {
         private readonly TextBox entry = new TextBox();
-        private double value;
         private int numberOfDecimals;
 
         public AnalogNumeric()
@@ -130,8 +153,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             Controls.Add(entry);
             ShowValue();
         }
-
-        public event EventHandler ValueChanged;
 
         public AnalogNumericDisplayFormat DisplayFormat { get; set; }
         public BitmapEffectCF BitmapEffect { get; set; }
@@ -147,27 +168,15 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             }
         }
 
-        public double Value
+        protected override void OnValueChanged()
         {
-            get { return value; }
-            set
-            {
-                if (this.value == value)
-                {
-                    return;
-                }
-                this.value = value;
-                ShowValue();
-                if (ValueChanged != null)
-                {
-                    ValueChanged(this, EventArgs.Empty);
-                }
-            }
+            ShowValue();
+            base.OnValueChanged();
         }
 
         private void ShowValue()
         {
-            entry.Text = value.ToString("F" + numberOfDecimals);
+            entry.Text = Value.ToString("F" + numberOfDecimals);
         }
 
         private void OnEntryKeyDown(object sender, KeyEventArgs e)
@@ -188,10 +197,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     /// <summary>A vertical slider: pressing or dragging on it moves Value between Minimum and Maximum.</summary>
     public class SliderCF : RenderableCF
     {
-        private double value;
-
-        public event EventHandler ValueChanged;
-
         public new bool Focus { get; set; }
         public BrushCF Foreground { get; set; }
         public BrushCF IndicatorColor { get; set; }
@@ -208,22 +213,10 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public double Minimum { get; set; }
         public double Maximum { get; set; }
 
-        public double Value
+        protected override void OnValueChanged()
         {
-            get { return value; }
-            set
-            {
-                if (this.value == value)
-                {
-                    return;
-                }
-                this.value = value;
-                Invalidate();
-                if (ValueChanged != null)
-                {
-                    ValueChanged(this, EventArgs.Empty);
-                }
-            }
+            Invalidate();
+            base.OnValueChanged();
         }
 
         protected override void OnMouseDown(MouseEventArgs e)
@@ -249,7 +242,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            int y = (int)((1 - (value - Minimum) / (Maximum - Minimum)) * Height);
+            int y = (int)((1 - (Value - Minimum) / (Maximum - Minimum)) * Height);
             using (Pen scale = new Pen(ScaleColor.StartColor, 3))
             using (Brush indicator = new SolidBrush(IndicatorColor.StartColor))
             {
@@ -294,34 +287,18 @@ namespace Peldevio.ApplicationFramework.Controls.Symbol
     /// <summary>Shows the symbol of the interval whose Start..End holds Value, else SymbolName.</summary>
     public class SymbolCF : PictureCF
     {
-        private double value;
-
-        public event EventHandler ValueChanged;
-
         public SymbolIntervalMapper SymbolIntervalMapper { get; set; }
 
-        public double Value
+        protected override void OnValueChanged()
         {
-            get { return value; }
-            set
-            {
-                if (this.value == value)
-                {
-                    return;
-                }
-                this.value = value;
-                ShowSymbol();
-                if (ValueChanged != null)
-                {
-                    ValueChanged(this, EventArgs.Empty);
-                }
-            }
+            ShowSymbol();
+            base.OnValueChanged();
         }
 
         protected override void ShowSymbol()
         {
             SymbolInterval interval = SymbolIntervalMapper == null ? null
-                : SymbolIntervalMapper.Intervals.FirstOrDefault(i => i.Start <= value && value <= i.End);
+                : SymbolIntervalMapper.Intervals.FirstOrDefault(i => i.Start <= Value && Value <= i.End);
             Text = interval != null ? interval.Value.SymbolName : SymbolName;
         }
     }

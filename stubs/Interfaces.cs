@@ -17,7 +17,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
 
     public enum ScreenBorderStyle { None, Fixed3D }
 
-    public enum AnalogNumericDisplayFormat { Decimal }
+    public enum AnalogNumericDisplayFormat { Decimal, Hexadecimal }
 }
 
 namespace Peldevio.ApplicationFramework.Interop.DataSource

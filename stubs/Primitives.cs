@@ -139,10 +139,11 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         }
     }
 
-    /// <summary>Shows Value with NumberOfDecimals; typed entry, confirmed with Enter, sets it up to MaxValue.</summary>
+    /// <summary>Shows Value in hexadecimal, or in decimal with NumberOfDecimals; typed entry, confirmed with Enter, sets it up to MaxValue.</summary>
     public class AnalogNumeric : RenderableCF
     {
         private readonly TextBox entry = new TextBox();
+        private AnalogNumericDisplayFormat displayFormat;
         private int numberOfDecimals;
 
         public AnalogNumeric()
@@ -154,7 +155,16 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             ShowValue();
         }
 
-        public AnalogNumericDisplayFormat DisplayFormat { get; set; }
+        public AnalogNumericDisplayFormat DisplayFormat
+        {
+            get { return displayFormat; }
+            set
+            {
+                displayFormat = value;
+                ShowValue();
+            }
+        }
+
         public BitmapEffectCF BitmapEffect { get; set; }
         public double MaxValue { get; set; }
 
@@ -176,7 +186,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         private void ShowValue()
         {
-            entry.Text = Value.ToString("F" + numberOfDecimals);
+            entry.Text = displayFormat == AnalogNumericDisplayFormat.Hexadecimal ? ((long)Value).ToString("X") : Value.ToString("F" + numberOfDecimals);
         }
 
         private void OnEntryKeyDown(object sender, KeyEventArgs e)

@@ -362,7 +362,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // m_AnalogNumeric3
             // 
             this.m_AnalogNumeric3.Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(255, 212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.TopLeftToBottomRight);
-            this.m_AnalogNumeric3.BitmapEffect = new BitmapEffectCF(2, (byte)0, LightAngle.Deg315);
+            this.m_AnalogNumeric3.BitmapEffect = new BitmapEffectCF(2, 0, LightAngle.Deg315);
             this.m_AnalogNumeric3.BlinkDynamicsValue = false;
             this.m_AnalogNumeric3.BorderBrush = new BrushCF(Color.FromArgb(255, 127, 157, 185), Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
             this.m_AnalogNumeric3.BorderThickness = new ThicknessCF(1D, 1D, 1D, 1D);
@@ -559,9 +559,9 @@ namespace Peldevio.ApplicationFramework.Generated
         protected override AliasInstancesCF CreateInstanceData()
         {
 
-            List<AliasInstanceCF> instances__ = new List<AliasInstanceCF>(1);
-            instances__.Add(CreateInstanceData_Default());
-            return new AliasInstancesCF() { Instances = instances__.ToArray() };
+            List<AliasInstanceCF> instances = new List<AliasInstanceCF>(1);
+            instances.Add(CreateInstanceData_Default());
+            return new AliasInstancesCF() { Instances = instances.ToArray() };
         }
 
         private AliasInstanceCF CreateInstanceData_Default()

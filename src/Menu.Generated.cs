@@ -467,11 +467,11 @@ namespace Peldevio.ApplicationFramework.Generated
         [EditorBrowsable(EditorBrowsableState.Never)]
         private void ApplyLanguageInternal()
         {
-            MultiLanguageResourceManager __mlrm = new MultiLanguageResourceManager(typeof(Menu));
-            this.m_Button1.Text = __mlrm.GetText("Menu.Button1.Text", "Cut to Length");
-            this.m_Button2.Text = __mlrm.GetText("Menu.Button2.Text", "Fixed Indexing");
-            this.m_Button3.Text = __mlrm.GetText("Menu.Button3.Text", "Admin");
-            this.m_Button4.Text = __mlrm.GetText("Menu.Button4.Text", "Jog");
+            MultiLanguageResourceManager resources = new MultiLanguageResourceManager(typeof(Menu));
+            this.m_Button1.Text = resources.GetText("Menu.Button1.Text", "Cut to Length");
+            this.m_Button2.Text = resources.GetText("Menu.Button2.Text", "Fixed Indexing");
+            this.m_Button3.Text = resources.GetText("Menu.Button3.Text", "Admin");
+            this.m_Button4.Text = resources.GetText("Menu.Button4.Text", "Jog");
             this.ApplyResourcesOnForm();
         }
 

@@ -185,7 +185,6 @@ namespace Peldevio.ApplicationFramework.Generated
         /// </summary>
         private void InitializeComponent()
         {
-#if Runtime
             SymbolIntervalMapper symbolintervalmapper1 = new SymbolIntervalMapper();
             SymbolIntervalMapper symbolintervalmapper2 = new SymbolIntervalMapper();
             SymbolInterval symbolinterval1 = new SymbolInterval();
@@ -553,7 +552,6 @@ namespace Peldevio.ApplicationFramework.Generated
 
             this.AddControlsAndPrimitives();
             this.ResumeLayout(false);
-#endif
         }
 
         protected override AliasInstancesCF CreateInstanceData()
@@ -616,46 +614,19 @@ namespace Peldevio.ApplicationFramework.Generated
         public override void AddDrawingPrimitives()
         {
             base.AddDrawingPrimitives();
-#if Runtime
             this.DrawingPrimitives.Add(this.m_Text1);
-#endif
-#if Runtime
             this.DrawingPrimitives.Add(this.m_Button3);
-#endif
-#if Runtime
             this.DrawingPrimitives.Add(this.m_MultiPicture1);
-#endif
-#if Runtime
             this.DrawingPrimitives.Add(this.m_Text8);
-#endif
-#if Runtime
             this.DrawingPrimitives.Add(this.m_MultiPicture2);
-#endif
-#if Runtime
             this.DrawingPrimitives.Add(this.m_Text9);
-#endif
-#if Runtime
             this.DrawingPrimitives.Add(this.m_AnalogNumeric3);
-#endif
-#if Runtime
             this.DrawingPrimitives.Add(this.m_Text10);
-#endif
-#if Runtime
             this.DrawingPrimitives.Add(this.m_Button);
-#endif
-#if Runtime
             this.DrawingPrimitives.Add(this.m_Button1);
-#endif
-#if Runtime
             this.DrawingPrimitives.Add(this.m_Button2);
-#endif
-#if Runtime
             this.DrawingPrimitives.Add(this.m_Button4);
-#endif
-#if Runtime
             this.DrawingPrimitives.Add(this.m_Button5);
-#endif
-#if Runtime
             ((System.ComponentModel.ISupportInitialize)m_Text1).EndInit();
             ((System.ComponentModel.ISupportInitialize)m_Button3).EndInit();
             ((System.ComponentModel.ISupportInitialize)m_MultiPicture1).EndInit();
@@ -669,9 +640,7 @@ namespace Peldevio.ApplicationFramework.Generated
             ((System.ComponentModel.ISupportInitialize)m_Button2).EndInit();
             ((System.ComponentModel.ISupportInitialize)m_Button4).EndInit();
             ((System.ComponentModel.ISupportInitialize)m_Button5).EndInit();
-#endif
         }
-#if Runtime
         #region Runtime
 
         private void m_Button3_Action_PreviewMouseDown(object sender, EventArgs e)
@@ -822,7 +791,6 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_DynamicBindings.Add(dynamicBinding2);
 
         }
-#endif 
         #endregion Designer Section
     }
 }

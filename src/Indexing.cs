@@ -43,18 +43,18 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             // This call is required by the Windows.Forms Designer.
             this.InitializeComponent();
-            this.m_Button3.MouseDown += this.m_Button3_Action_PreviewMouseDown;
-            this.m_Button3.MouseUp += this.m_Button3_Action_PreviewMouseUp;
-            this.m_Button.MouseDown += this.m_Button_Action_PreviewMouseDown;
-            this.m_Button.MouseUp += this.m_Button_Action_PreviewMouseUp;
-            this.m_Button1.MouseDown += this.m_Button1_Action_PreviewMouseDown;
-            this.m_Button1.MouseUp += this.m_Button1_Action_PreviewMouseUp;
-            this.m_Button2.MouseDown += this.m_Button2_Action_PreviewMouseDown;
-            this.m_Button2.MouseUp += this.m_Button2_Action_PreviewMouseUp;
-            this.m_Button4.MouseDown += this.m_Button4_Action_PreviewMouseDown;
-            this.m_Button4.MouseUp += this.m_Button4_Action_PreviewMouseUp;
-            this.m_Button5.MouseDown += this.m_Button5_Action_PreviewMouseDown;
-            this.m_Button5.MouseUp += this.m_Button5_Action_PreviewMouseUp;
+            this.m_Button3.MouseDown += this.m_Button3_Action_MouseDown;
+            this.m_Button3.MouseUp += this.m_Button3_Action_MouseUp;
+            this.m_Button.MouseDown += this.m_Button_Action_MouseDown;
+            this.m_Button.MouseUp += this.m_Button_Action_MouseUp;
+            this.m_Button1.MouseDown += this.m_Button1_Action_MouseDown;
+            this.m_Button1.MouseUp += this.m_Button1_Action_MouseUp;
+            this.m_Button2.MouseDown += this.m_Button2_Action_MouseDown;
+            this.m_Button2.MouseUp += this.m_Button2_Action_MouseUp;
+            this.m_Button4.MouseDown += this.m_Button4_Action_MouseDown;
+            this.m_Button4.MouseUp += this.m_Button4_Action_MouseUp;
+            this.m_Button5.MouseDown += this.m_Button5_Action_MouseDown;
+            this.m_Button5.MouseUp += this.m_Button5_Action_MouseUp;
 
             this.ApplyLanguageInitialize();
         }
@@ -643,73 +643,73 @@ namespace Peldevio.ApplicationFramework.Generated
         }
         #region Runtime
 
-        private void m_Button3_Action_PreviewMouseDown(object sender, EventArgs e)
+        private void m_Button3_Action_MouseDown(object sender, EventArgs e)
         {
             GlobalsBase.AuditTrailService.LogAction("m_Button3","MouseDown","Set Tag","Tags.Axis1_HOME_MOVE","");
             Globals.Tags.Axis1_HOME_MOVE.SetTag();
         }
 
-        private void m_Button3_Action_PreviewMouseUp(object sender, EventArgs e)
+        private void m_Button3_Action_MouseUp(object sender, EventArgs e)
         {
             GlobalsBase.AuditTrailService.LogAction("m_Button3","MouseUp","Reset Tag","Tags.Axis1_HOME_MOVE","");
             Globals.Tags.Axis1_HOME_MOVE.ResetTag();
         }
 
-        private void m_Button_Action_PreviewMouseDown(object sender, EventArgs e)
+        private void m_Button_Action_MouseDown(object sender, EventArgs e)
         {
             GlobalsBase.AuditTrailService.LogAction("m_Button","MouseDown","Set Tag","Tags.Axis1_MT_MOVE_2","");
             Globals.Tags.Axis1_MT_MOVE_2.SetTag();
         }
 
-        private void m_Button_Action_PreviewMouseUp(object sender, EventArgs e)
+        private void m_Button_Action_MouseUp(object sender, EventArgs e)
         {
             GlobalsBase.AuditTrailService.LogAction("m_Button","MouseUp","Reset Tag","Tags.Axis1_MT_MOVE_2","");
             Globals.Tags.Axis1_MT_MOVE_2.ResetTag();
         }
 
-        private void m_Button1_Action_PreviewMouseDown(object sender, EventArgs e)
+        private void m_Button1_Action_MouseDown(object sender, EventArgs e)
         {
             GlobalsBase.AuditTrailService.LogAction("m_Button1","MouseDown","Set Tag","Tags.Axis1_MT_MOVE_3","");
             Globals.Tags.Axis1_MT_MOVE_3.SetTag();
         }
 
-        private void m_Button1_Action_PreviewMouseUp(object sender, EventArgs e)
+        private void m_Button1_Action_MouseUp(object sender, EventArgs e)
         {
             GlobalsBase.AuditTrailService.LogAction("m_Button1","MouseUp","Reset Tag","Tags.Axis1_MT_MOVE_3","");
             Globals.Tags.Axis1_MT_MOVE_3.ResetTag();
         }
 
-        private void m_Button2_Action_PreviewMouseDown(object sender, EventArgs e)
+        private void m_Button2_Action_MouseDown(object sender, EventArgs e)
         {
             GlobalsBase.AuditTrailService.LogAction("m_Button2","MouseDown","Set Tag","Tags.Axis1_MT_MOVE_4","");
             Globals.Tags.Axis1_MT_MOVE_4.SetTag();
         }
 
-        private void m_Button2_Action_PreviewMouseUp(object sender, EventArgs e)
+        private void m_Button2_Action_MouseUp(object sender, EventArgs e)
         {
             GlobalsBase.AuditTrailService.LogAction("m_Button2","MouseUp","Reset Tag","Tags.Axis1_MT_MOVE_4","");
             Globals.Tags.Axis1_MT_MOVE_4.ResetTag();
         }
 
-        private void m_Button4_Action_PreviewMouseDown(object sender, EventArgs e)
+        private void m_Button4_Action_MouseDown(object sender, EventArgs e)
         {
             GlobalsBase.AuditTrailService.LogAction("m_Button4","MouseDown","Set Tag","Tags.Axis1_MT_MOVE_5","");
             Globals.Tags.Axis1_MT_MOVE_5.SetTag();
         }
 
-        private void m_Button4_Action_PreviewMouseUp(object sender, EventArgs e)
+        private void m_Button4_Action_MouseUp(object sender, EventArgs e)
         {
             GlobalsBase.AuditTrailService.LogAction("m_Button4","MouseUp","Reset Tag","Tags.Axis1_MT_MOVE_5","");
             Globals.Tags.Axis1_MT_MOVE_5.ResetTag();
         }
 
-        private void m_Button5_Action_PreviewMouseDown(object sender, EventArgs e)
+        private void m_Button5_Action_MouseDown(object sender, EventArgs e)
         {
             GlobalsBase.AuditTrailService.LogAction("m_Button5","MouseDown","Set Tag","Tags.Axis1_MT_MOVE_6","");
             Globals.Tags.Axis1_MT_MOVE_6.SetTag();
         }
 
-        private void m_Button5_Action_PreviewMouseUp(object sender, EventArgs e)
+        private void m_Button5_Action_MouseUp(object sender, EventArgs e)
         {
             GlobalsBase.AuditTrailService.LogAction("m_Button5","MouseUp","Reset Tag","Tags.Axis1_MT_MOVE_6","");
             Globals.Tags.Axis1_MT_MOVE_6.ResetTag();
